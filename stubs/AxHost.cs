@@ -99,10 +99,7 @@ namespace AxWEBWATCH2Lib
         {
             public ClsidAttribute(string clsid)
             {
-                Value = clsid;
             }
-
-            public string Value { get; }
         }
 
         public class InvalidActiveXStateException : Exception
