@@ -193,7 +193,8 @@ namespace WEBWATCH2Lib
     /// <summary>
     /// The viewer control, registered under its CLSID. Each property keeps what is set, each method
     /// call is recorded in Calls, and a Get with a Set twin returns what the twin stored. Its event
-    /// source holds the connected sinks; whoever plays the camera fires events through Sinks.
+    /// source holds the connected sinks; whoever plays the camera fires events through Sinks, a
+    /// copy taken at each read, so a handler may disconnect while they fire.
     /// </summary>
     [Guid("f9bf64a0-5a65-43e0-acdb-b223e7f9ddd9")]
     public class WebWatch2 : _DWebWatch2, IConnectionPointContainer, IConnectionPoint
@@ -221,7 +222,7 @@ namespace WEBWATCH2Lib
 
         public ICollection<_DWebWatch2Events> Sinks
         {
-            get { return sinks.Values; }
+            get { return new List<_DWebWatch2Events>(sinks.Values); }
         }
 
         public bool bExtRecoderAvi { get; set; }

@@ -42,7 +42,7 @@ namespace AxWEBWATCH2Lib.Tests
 
         private void Fire(Action<_DWebWatch2Events> raise)
         {
-            foreach (var sink in control.Sinks.ToList())
+            foreach (var sink in control.Sinks)
                 raise(sink);
         }
 
@@ -114,17 +114,17 @@ namespace AxWEBWATCH2Lib.Tests
         }
 
         [Fact]
-        public void DisposedViewerHoldsNoSinkAndRaisesNothing()
+        public void ViewerDisposedByItsHandlerHoldsNoSinkAndRaisesNothingMore()
         {
-            var raised = false;
-            viewer.ConnectStatus += (sender, e) => raised = true;
+            var raised = 0;
+            viewer.ConnectStatus += (sender, e) => { raised++; viewer.Dispose(); };
             Assert.NotEmpty(control.Sinks);
 
-            viewer.Dispose();
+            Fire(sink => sink.ConnectStatus(0));
             Fire(sink => sink.ConnectStatus(1));
 
             Assert.Empty(control.Sinks);
-            Assert.False(raised);
+            Assert.Equal(1, raised);
         }
     }
 }
