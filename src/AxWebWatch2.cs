@@ -1391,8 +1391,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetDateFormat"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = ocx.GetDateFormat();
-            return retVal;
+            return ocx.GetDateFormat();
         }
 
         public virtual void SetDateFormat( Int32 iDateFormat)
@@ -1406,8 +1405,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetMonthType"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = ocx.GetMonthType();
-            return retVal;
+            return ocx.GetMonthType();
         }
 
         public virtual void SetMonthType( Int32 iMonthType)
@@ -1547,16 +1545,14 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SetZoomRatio"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.SetZoomRatio(fRatio, bEnable);
-            return retVal;
+            return ocx.SetZoomRatio(fRatio, bEnable);
         }
 
         public virtual float GetZoomRatio()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetZoomRatio"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            float retVal = ocx.GetZoomRatio();
-            return retVal;
+            return ocx.GetZoomRatio();
         }
 
         public virtual void SetSyncMode( Int32 lMode)
@@ -1650,8 +1646,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("EnableRec"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.EnableRec(bEnable, sRecPath);
-            return retVal;
+            return ocx.EnableRec(bEnable, sRecPath);
         }
 
         public virtual void EnableSnapShot( string sSavePath)
@@ -1679,16 +1674,14 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetUsers"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.GetUsers();
-            return retVal;
+            return ocx.GetUsers();
         }
 
         public virtual bool GetInputStatus( Int16 inputNum)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetInputStatus"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.GetInputStatus(inputNum);
-            return retVal;
+            return ocx.GetInputStatus(inputNum);
         }
 
         public virtual void SetTimeFormat( Int16 iTimeFormat)
@@ -1740,8 +1733,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetVersion"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            double retVal = ocx.GetVersion();
-            return retVal;
+            return ocx.GetVersion();
         }
 
         /// <summary>
@@ -1752,16 +1744,14 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SaveAVIFile"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.SaveAVIFile(fileName, time);
-            return retVal;
+            return ocx.SaveAVIFile(fileName, time);
         }
 
         public virtual bool SaveImage( string fileName)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SaveImage"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.SaveImage(fileName);
-            return retVal;
+            return ocx.SaveImage(fileName);
         }
 
         public virtual void SetupMotionChannel( Int16 motionChannel,  Int16 setCommand)
@@ -1785,8 +1775,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetCgi"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = ocx.GetCgi(cgiName, arg);
-            return retVal;
+            return ocx.GetCgi(cgiName, arg);
         }
 
         /// <summary>
@@ -1796,24 +1785,21 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SetCgi"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool retVal = ocx.SetCgi(cgiName, arg);
-            return retVal;
+            return ocx.SetCgi(cgiName, arg);
         }
 
         public virtual int GetMotionReg()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetMotionReg"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = ocx.GetMotionReg();
-            return retVal;
+            return ocx.GetMotionReg();
         }
 
         public virtual Int16 ClearupModule()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("ClearupModule"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.ClearupModule();
-            return retVal;
+            return ocx.ClearupModule();
         }
 
         public virtual void RePaint()
@@ -1838,8 +1824,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetBMP"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.GetBMP(ref data, ref bMPSize, mode);
-            return retVal;
+            return ocx.GetBMP(ref data, ref bMPSize, mode);
         }
 
         /// <summary>
@@ -1850,24 +1835,21 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetJpeg"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.GetJpeg(ref data, ref imageSize, bufSize, mode);
-            return retVal;
+            return ocx.GetJpeg(ref data, ref imageSize, bufSize, mode);
         }
 
         public virtual Int16 ExtRecpderEnable( int bEnable)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("ExtRecpderEnable"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.ExtRecpderEnable(bEnable);
-            return retVal;
+            return ocx.ExtRecpderEnable(bEnable);
         }
 
         public virtual Int16 GetExtRecoderStatue()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetExtRecoderStatue"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.GetExtRecoderStatue();
-            return retVal;
+            return ocx.GetExtRecoderStatue();
         }
 
         /// <summary>
@@ -1878,8 +1860,7 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetPathDlg"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.GetPathDlg(ref dirPath);
-            return retVal;
+            return ocx.GetPathDlg(ref dirPath);
         }
 
         public virtual void SetOSDModlue( string psOSD,  Int32 nColor,  Int16 nPost,  Int32 bIsShow)
@@ -1893,24 +1874,21 @@ namespace AxWEBWATCH2Lib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SpeakToServer"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.SpeakToServer(bEnable);
-            return retVal;
+            return ocx.SpeakToServer(bEnable);
         }
 
         public virtual Int16 SetDisplayColor( Int32 dwScreemColor,  Int32 dwWordColor,  Int32 dwBGColor)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("SetDisplayColor"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            Int16 retVal = ocx.SetDisplayColor(dwScreemColor, dwWordColor, dwBGColor);
-            return retVal;
+            return ocx.SetDisplayColor(dwScreemColor, dwWordColor, dwBGColor);
         }
 
         public virtual string GetPathDlg2WWW()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException(("GetPathDlg2WWW"), AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = ocx.GetPathDlg2WWW();
-            return retVal;
+            return ocx.GetPathDlg2WWW();
         }
 
         public virtual void SetPtzControlMode( Int16 pTZMode)
