@@ -244,23 +244,17 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void MotionOccurEvent()
         {
-            EventArgs e = new EventArgs();
-    
-            parent.RaiseOnMotionOccurEvent(parent, e);
+            parent.RaiseOnMotionOccurEvent(parent, new EventArgs());
         }
 
         public virtual   void ReConnectEvent()
         {
-            EventArgs e = new EventArgs();
-    
-            parent.RaiseOnReConnectEvent(parent, e);
+            parent.RaiseOnReConnectEvent(parent, new EventArgs());
         }
 
         public virtual   void ExtRecStop()
         {
-            EventArgs e = new EventArgs();
-    
-            parent.RaiseOnExtRecStop(parent, e);
+            parent.RaiseOnExtRecStop(parent, new EventArgs());
         }
 
         /// <summary>
@@ -269,30 +263,22 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void AudioState(short audioState)
         {
-            _DWebWatch2Events_AudioStateEvent e = new _DWebWatch2Events_AudioStateEvent(audioState);
-    
-            parent.RaiseOnAudioState(parent, e);
+            parent.RaiseOnAudioState(parent, new _DWebWatch2Events_AudioStateEvent(audioState));
         }
 
         public virtual   void OnlineNum(int iOnlineNum)
         {
-            _DWebWatch2Events_OnlineNumEvent e = new _DWebWatch2Events_OnlineNumEvent(iOnlineNum);
-    
-            parent.RaiseOnOnlineNum(parent, e);
+            parent.RaiseOnOnlineNum(parent, new _DWebWatch2Events_OnlineNumEvent(iOnlineNum));
         }
 
         public virtual   void ConnectStatus(int connectStatus)
         {
-            _DWebWatch2Events_ConnectStatusEvent e = new _DWebWatch2Events_ConnectStatusEvent(connectStatus);
-    
-            parent.RaiseOnConnectStatus(parent, e);
+            parent.RaiseOnConnectStatus(parent, new _DWebWatch2Events_ConnectStatusEvent(connectStatus));
         }
 
         public virtual   void AVIChangeFile(string changeName)
         {
-            _DWebWatch2Events_AVIChangeFileEvent e = new _DWebWatch2Events_AVIChangeFileEvent(changeName);
-    
-            parent.RaiseOnAVIChangeFile(parent, e);
+            parent.RaiseOnAVIChangeFile(parent, new _DWebWatch2Events_AVIChangeFileEvent(changeName));
         }
 
         /// <summary>
@@ -313,9 +299,7 @@ using System.Windows.Forms;
 
         public virtual   void GetAlarmEvent(int status, int highDateTime, int lowDateTime)
         {
-            _DWebWatch2Events_GetAlarmEventEvent e = new _DWebWatch2Events_GetAlarmEventEvent(status, highDateTime, lowDateTime);
-    
-            parent.RaiseOnGetAlarmEvent(parent, e);
+            parent.RaiseOnGetAlarmEvent(parent, new _DWebWatch2Events_GetAlarmEventEvent(status, highDateTime, lowDateTime));
         }
 
         /// <summary>
@@ -323,37 +307,27 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void CountingEvent(int inNum, int outNum)
         {
-            _DWebWatch2Events_CountingEventEvent e = new _DWebWatch2Events_CountingEventEvent(inNum, outNum);
-    
-            parent.RaiseOnCountingEvent(parent, e);
+            parent.RaiseOnCountingEvent(parent, new _DWebWatch2Events_CountingEventEvent(inNum, outNum));
         }
 
         public virtual   void CountingState(bool bState)
         {
-            _DWebWatch2Events_CountingStateEvent e = new _DWebWatch2Events_CountingStateEvent(bState);
-    
-            parent.RaiseOnCountingState(parent, e);
+            parent.RaiseOnCountingState(parent, new _DWebWatch2Events_CountingStateEvent(bState));
         }
 
         public virtual   void BoundaryState(bool bState)
         {
-            _DWebWatch2Events_BoundaryStateEvent e = new _DWebWatch2Events_BoundaryStateEvent(bState);
-    
-            parent.RaiseOnBoundaryState(parent, e);
+            parent.RaiseOnBoundaryState(parent, new _DWebWatch2Events_BoundaryStateEvent(bState));
         }
 
         public virtual   void MissingObjState(bool bState)
         {
-            _DWebWatch2Events_MissingObjStateEvent e = new _DWebWatch2Events_MissingObjStateEvent(bState);
-    
-            parent.RaiseOnMissingObjState(parent, e);
+            parent.RaiseOnMissingObjState(parent, new _DWebWatch2Events_MissingObjStateEvent(bState));
         }
 
         public virtual   void ForeignObjState(bool bState)
         {
-            _DWebWatch2Events_ForeignObjStateEvent e = new _DWebWatch2Events_ForeignObjStateEvent(bState);
-    
-            parent.RaiseOnForeignObjState(parent, e);
+            parent.RaiseOnForeignObjState(parent, new _DWebWatch2Events_ForeignObjStateEvent(bState));
         }
 
         /// <summary>
@@ -361,9 +335,7 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void BitRate(double iBitRate)
         {
-            _DWebWatch2Events_BitRateEvent e = new _DWebWatch2Events_BitRateEvent(iBitRate);
-    
-            parent.RaiseOnBitRate(parent, e);
+            parent.RaiseOnBitRate(parent, new _DWebWatch2Events_BitRateEvent(iBitRate));
         }
 
         /// <summary>
@@ -372,9 +344,7 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void ClientIp(string iClientIp)
         {
-            _DWebWatch2Events_ClientIpEvent e = new _DWebWatch2Events_ClientIpEvent(iClientIp);
-    
-            parent.RaiseOnClientIp(parent, e);
+            parent.RaiseOnClientIp(parent, new _DWebWatch2Events_ClientIpEvent(iClientIp));
         }
 
         /// <summary>
@@ -382,37 +352,27 @@ using System.Windows.Forms;
         /// </summary>
         public virtual   void MouseEvent(short event_List, short point_X, short point_Y)
         {
-            _DWebWatch2Events_MouseEventEvent e = new _DWebWatch2Events_MouseEventEvent(event_List, point_X, point_Y);
-    
-            parent.RaiseOnMouseEvent(parent, e);
+            parent.RaiseOnMouseEvent(parent, new _DWebWatch2Events_MouseEventEvent(event_List, point_X, point_Y));
         }
 
         public virtual   void FrameBuffmSec(short iFrameBuffmSec)
         {
-            _DWebWatch2Events_FrameBuffmSecEvent e = new _DWebWatch2Events_FrameBuffmSecEvent(iFrameBuffmSec);
-    
-            parent.RaiseOnFrameBuffmSec(parent, e);
+            parent.RaiseOnFrameBuffmSec(parent, new _DWebWatch2Events_FrameBuffmSecEvent(iFrameBuffmSec));
         }
 
         public virtual   void KeyBoardEvent(short moveDirection)
         {
-            _DWebWatch2Events_KeyBoardEventEvent e = new _DWebWatch2Events_KeyBoardEventEvent(moveDirection);
-    
-            parent.RaiseOnKeyBoardEvent(parent, e);
+            parent.RaiseOnKeyBoardEvent(parent, new _DWebWatch2Events_KeyBoardEventEvent(moveDirection));
         }
 
         public virtual   void ShowBarText(string cText)
         {
-            _DWebWatch2Events_ShowBarTextEvent e = new _DWebWatch2Events_ShowBarTextEvent(cText);
-    
-            parent.RaiseOnShowBarText(parent, e);
+            parent.RaiseOnShowBarText(parent, new _DWebWatch2Events_ShowBarTextEvent(cText));
         }
 
         public virtual   void MDLevel(string sBlockLevel)
         {
-            _DWebWatch2Events_MDLevelEvent e = new _DWebWatch2Events_MDLevelEvent(sBlockLevel);
-    
-            parent.RaiseOnMDLevel(parent, e);
+            parent.RaiseOnMDLevel(parent, new _DWebWatch2Events_MDLevelEvent(sBlockLevel));
         }
     }
 
